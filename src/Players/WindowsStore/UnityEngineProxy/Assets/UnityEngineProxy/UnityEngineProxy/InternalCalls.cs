@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using WinRTBridge;
 
 namespace UnityEngineProxy
@@ -38,6 +39,24 @@ namespace UnityEngineProxy
             var selfPtr = GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_ClearRenderTarget(selfPtr, clearDepth, clearColor, backgroundColor, depth);
             GCHandledObjects.FreeGCHandledObject(selfPtr);
+        }
+
+        static partial class PInvokeCalls
+        {
+            [DllImport("UnityEngine.dll", EntryPoint = "CommandBuffer_CUSTOM_SetRenderTarget_Multiple")]
+            public extern static void CommandBuffer_CUSTOM_SetRenderTarget_Multiple(IntPtr self, IntPtr color, IntPtr depth);
+
+            [DllImport("UnityEngine.dll", EntryPoint = "CommandBuffer_CUSTOM_Blit_Texture")]
+            public extern static void CommandBuffer_CUSTOM_Blit_Texture(IntPtr self, IntPtr source, IntPtr dest, IntPtr mat, int pass);
+
+            [DllImport("UnityEngine.dll", EntryPoint = "CommandBuffer_CUSTOM_Blit_Identifier")]
+            public extern static void CommandBuffer_CUSTOM_Blit_Identifier(IntPtr self, IntPtr source, IntPtr dest, IntPtr mat, int pass);
+
+            [DllImport("UnityEngine.dll", EntryPoint = "CommandBuffer_CUSTOM_GetTemporaryRT")]
+            public extern static void CommandBuffer_CUSTOM_GetTemporaryRT(IntPtr self, int nameID, int width, int height, int depthBuffer, int filter, int format, int readWrite, int antiAliasing);
+
+            [DllImport("UnityEngine.dll", EntryPoint = "CommandBuffer_CUSTOM_INTERNAL_CALL_ClearRenderTarget")]
+            public extern static void CommandBuffer_CUSTOM_INTERNAL_CALL_ClearRenderTarget(IntPtr self, bool clearDepth, bool clearColor, IntPtr backgroundColor, float depth);
         }
     }
 }
