@@ -13,7 +13,7 @@ namespace WinRTBridge
 
         public static IntPtr ArrayToGCHandle(object array)
         {
-            return GCHandle.ToIntPtr(GCHandle.Alloc(array));
+            return ObjectToGCHandle(array);
         }
 
         public static void FreeGCHandledObject(IntPtr handle)
