@@ -10,11 +10,11 @@ namespace UnityEngineProxy.Tests
 {
     public class InternalCallsTests
     {
-        [DllImport("UnityEngine.dll")]
-        static extern IntPtr StandIn_LastCall();
+        [DllImport("UnityEngine.dll", EntryPoint = "StandIn_LastCall")]
+        extern static IntPtr StandIn_LastCall();
 
-        [DllImport("UnityEngine.dll")]
-        static extern void StandIn_SetResult(int value);
+        [DllImport("UnityEngine.dll", EntryPoint = "StandIn_SetResult")]
+        extern static void StandIn_SetResult(int value);
 
         static string LastCall()
         {
