@@ -1,11 +1,10 @@
 namespace UnityEngineProxy 
 {
-    using System;
     using System.Runtime.InteropServices;
 
     public static partial class InternalCalls
     {
-        public static Boolean IsPlatformInvokeSupported() { return true; }
+        public static bool IsPlatformInvokeSupported() { return true; }
 
         public static void GIDebugVisualisation_CUSTOM_ResetRuntimeInputTextures() { PInvokeCalls.GIDebugVisualisation_CUSTOM_ResetRuntimeInputTextures(); }
         public static void GIDebugVisualisation_CUSTOM_PlayCycleMode() { PInvokeCalls.GIDebugVisualisation_CUSTOM_PlayCycleMode(); }
